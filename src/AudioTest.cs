@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class AudioTest : MonoBehaviour
 {
+    private static AudioTest instance;
+
     public AudioTest()
     {
     }

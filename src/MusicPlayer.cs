@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class MusicPlayer : MonoBehaviour
 {
+    public AudioClip NewMusic;
+
     public MusicPlayer()
     {
     }
