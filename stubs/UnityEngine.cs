@@ -22,5 +22,4 @@ public class GameObject : Object
 
 public class MonoBehaviour : Object { public GameObject gameObject; }
 public class AudioSource { public AudioClip clip; public bool isPlaying; public void Play() { isPlaying = true; } }
-
 public class AudioClip { public string name; }
