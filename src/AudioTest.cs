@@ -19,12 +19,12 @@ public partial class AudioTest : MonoBehaviour
     {
         // The first copy to wake becomes the kept instance; any later copy, such as one loaded
         // with a new scene, destroys its whole game object.
-        if ((UnityEngine.Object)instance != (UnityEngine.Object)null && (UnityEngine.Object)instance != (UnityEngine.Object)this)
-            UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
+        if (instance != null && instance != this)
+            UnityEngine.Object.Destroy(this.gameObject);
         else {
             instance = this;
             // Keeps the object alive across scene loads.
-            UnityEngine.Object.DontDestroyOnLoad((UnityEngine.Object)this.gameObject);
+            UnityEngine.Object.DontDestroyOnLoad(this.gameObject);
         }
     }
 
